@@ -1,0 +1,1 @@
+namespace MyTbDoc_Win { }
