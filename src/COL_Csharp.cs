@@ -18,9 +18,7 @@ namespace QUARANIA {
 
 			MarshallerHelper transactionMarshaller = new MarshallerHelper (typeof(TransactionType), typeof(TransactionType));
 			// The cast matches the TransactionType the helper was built for.
-			TransactionType hTransactionType = (TransactionType)transactionMarshaller.toObject (xml);
-
-			return hTransactionType;
+			return (TransactionType)transactionMarshaller.toObject (xml);
 		}
     }
 }
